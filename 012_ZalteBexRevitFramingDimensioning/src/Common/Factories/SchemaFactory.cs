@@ -1,0 +1,32 @@
+using Autodesk.Revit.DB.ExtensibleStorage;
+using System;
+
+namespace ZalteBex.Revit.FramingDimensioning.Common.Factories
+{
+    public class SchemaFactory : IFactory<Schema, Guid>
+    {
+        private string _name;
+
+        public SchemaFactory(string name)
+        {
+            _name = name;
+        }
+
+        public Schema Create(Guid id)
+        {
+            // Without a type argument, map values are strings.
+            return Create<string>(id);
+        }
+
+        public Schema Create<T>(Guid id)
+        {
+            SchemaBuilder b = new SchemaBuilder(id);
+            b.SetReadAccessLevel(AccessLevel.Public);
+            b.SetWriteAccessLevel(AccessLevel.Public);
+            b.SetSchemaName(_name);
+            // The only field is a map keyed by Guid, and T sets the type of the stored values.
+            b.AddMapField("name", typeof(Guid), typeof(T));
+            return b.Finish();
+        }
+    }
+}
