@@ -16,10 +16,9 @@ namespace ZalteBex.Geometry
         {
             try
             {
-                // Hash is built from both end points in order, so lines equal only when reversed
-                // would hash differently.
-                return ($"{CurveUtils.GetEndPoint(obj, 0)}"
-                        + $"{CurveUtils.GetEndPoint(obj, 1)}").GetHashCode();
+                // Hash is built from both end points in either order, as lines equal when reversed.
+                return $"{CurveUtils.GetEndPoint(obj, 0)}".GetHashCode()
+                        ^ $"{CurveUtils.GetEndPoint(obj, 1)}".GetHashCode();
             }
             catch { }
 

@@ -1,0 +1,6 @@
+namespace ZalteBex.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public class CncCommand
+    {
+    }
+}

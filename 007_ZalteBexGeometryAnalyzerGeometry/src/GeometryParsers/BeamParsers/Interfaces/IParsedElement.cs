@@ -1,0 +1,6 @@
+namespace ZalteBex.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalteBex.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalteBex.Repository.Data.Factory.Interfaces
+{
+    public interface IFactory<TOut, TIn>
+    {
+        TOut Construct(TIn input);
+    }
+}

@@ -1,0 +1,8 @@
+namespace ZalteBex.Common.Filtering.Model
+{
+    public enum FilterBooleanOperation
+    {
+        And,
+        Or
+    }
+}

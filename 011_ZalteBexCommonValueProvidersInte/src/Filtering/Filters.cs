@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Linq;
+using ZalteBex.Common.Filtering.Interfaces;
+using ZalteBex.Common.Filtering.Model;
+using ZalteBex.Repository.Data.Factory.Interfaces;
+
+namespace ZalteBex.Common.Filtering.Implementations
+{
+    /// <summary>
+    /// Passes every element.
+    /// </summary>
+    public class EmptyFilter<T> : IFilter<T>
+    {
+        public bool Check(T element) => true;
+    }
+
+    /// <summary>
+    /// And: every filter passes; Or: any filter passes.
+    /// </summary>
+    public class CompositionElementFilter<T> : ICompositionFilter<T>
+    {
+        private readonly FilterBooleanOperation _operation;
+
+        public CompositionElementFilter(FilterBooleanOperation operation)
+        {
+            _operation = operation;
+        }
+
+        public IList<IFilter<T>> Filters { get; } = new List<IFilter<T>>();
+
+        public bool Check(T element) =>
+            _operation == FilterBooleanOperation.And ? Filters.All(f => f.Check(element)) : Filters.Any(f => f.Check(element));
+    }
+
+    public class CompositionElementFilterFactory<T> : IFactory<ICompositionFilter<T>, FilterBooleanOperation>
+    {
+        public ICompositionFilter<T> Construct(FilterBooleanOperation operation) => new CompositionElementFilter<T>(operation);
+    }
+}

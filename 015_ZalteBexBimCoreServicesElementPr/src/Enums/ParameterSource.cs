@@ -1,0 +1,8 @@
+namespace ZalteBex.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        None,
+        ProjectParameter
+    }
+}
