@@ -1,5 +1,4 @@
 using ZalteBex.Common.ExtensionMethods;
-using ZalteBex.Wpf.ExtensionMethods;
 using ZalteBex.Wpf.Extensions.Base;
 using ZalteBex.Wpf.Preload;
 using System.ComponentModel;
@@ -27,6 +26,7 @@ namespace ZalteBex.BimTreeCore.UI.Grouping
         {
             var vm = (ViewModelBase)this.DataContext;
             vm.ViewLoaded();
+            vm.Close += CloseView;
             // Detached so ViewLoaded runs once, since WPF can raise Loaded again when the window
             // is re-parented.
             this.Loaded -= MainView_Loaded;

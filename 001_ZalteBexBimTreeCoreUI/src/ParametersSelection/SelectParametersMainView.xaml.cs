@@ -1,5 +1,4 @@
 using ZalteBex.Common;
-using ZalteBex.Wpf.ExtensionMethods;
 using ZalteBex.Wpf.Extensions.Base;
 using ZalteBex.Wpf.Preload;
 using System.ComponentModel;
@@ -28,6 +27,7 @@ namespace ZalteBex.BimTreeCore.UI.ParametersSelection
         {
             var vm = (ViewModelBase)this.DataContext;
             vm.ViewLoaded();
+            vm.Close += CloseView;
             // Removed after the first run so ViewLoaded is called only once.
             this.Loaded -= MainView_Loaded;
         }

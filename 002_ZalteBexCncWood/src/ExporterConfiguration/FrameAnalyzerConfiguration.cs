@@ -1,0 +1,6 @@
+namespace ZalteBex.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace ZalteBex.CncWood.Service.CncDataFormat;
+
+public class LayeredHostM
+{
+}

@@ -1,0 +1,6 @@
+namespace ZalteBex.CncWood.Service.Frame.LayeredFrame
+{
+    public interface ICncFrame
+    {
+    }
+}

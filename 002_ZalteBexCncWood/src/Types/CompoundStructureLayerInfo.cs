@@ -1,0 +1,6 @@
+namespace ZalteBex.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalteBex.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}
