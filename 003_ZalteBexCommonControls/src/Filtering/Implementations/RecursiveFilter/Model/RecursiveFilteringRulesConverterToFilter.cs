@@ -1,5 +1,4 @@
 using ZalteBex.BimCore.Filtering.ParameterFilters;
-using ZalteBex.BimCore.Repositories.Categories.Model;
 using ZalteBex.Common.Filtering.Implementations;
 using ZalteBex.Common.Filtering.Interfaces;
 using ZalteBex.Common.Filtering.Model;
