@@ -1,0 +1,7 @@
+namespace ZalteBex.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    None,
+    Sloped
+}

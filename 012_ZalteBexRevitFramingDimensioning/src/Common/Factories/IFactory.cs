@@ -1,0 +1,7 @@
+namespace ZalteBex.Revit.FramingDimensioning.Common.Factories
+{
+    public interface IFactory<TOut, TIn>
+    {
+        TOut Create(TIn input);
+    }
+}
