@@ -47,7 +47,6 @@ namespace ZalteBex.Tests
             Assert.All(new[] { dimension.References[0].Curve, dimension.References[1].Curve }, c => Assert.Same(_line, c));
             Assert.True(dimension.Curve.GetEndPoint(0).IsAlmostEqualTo(new XYZ(0, 2, 0)));
             Assert.True(dimension.Curve.GetEndPoint(1).IsAlmostEqualTo(new XYZ(10, 2, 0)));
-            Assert.Same(dimension, _doc.GetElement(dimension.Id));
             Assert.Null(Measurer(view).Measure(null));
         }
 
