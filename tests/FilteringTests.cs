@@ -78,7 +78,7 @@ namespace ZalteBex.Tests
         }
 
         [Fact]
-        public void RulesCompareNumbersAsNumbersSkipUnknownFiltersAndFailOpen()
+        public void RulesCompareNumbersAsNumbersSkipUnknownFiltersAndReportBrokenSets()
         {
             var and = FilterBooleanOperation.And;
             Assert.Equal(new[] { "Wall A" }, Kept(and, Rule("Width", ParameterFilterRule.Equal, "20.0")));
@@ -87,7 +87,7 @@ namespace ZalteBex.Tests
             Assert.Equal(new[] { "Wall C" }, Kept(and, Rule("Width", ParameterFilterRule.Greater, "60")));
             Assert.Equal(new[] { "Wall B" }, Kept(and, Rule("Width", ParameterFilterRule.Less, "10")));
             Assert.Equal(new[] { "Wall B" }, Kept(and, Rule("Height", ParameterFilterRule.Equal, "1"), Rule("Width", ParameterFilterRule.Less, "10")));
-            Assert.Equal(Parts.Length, Kept(new RecursiveFilterSetModel { BooleanOperation = FilterBooleanOperation.Or }).Length);
+            Assert.ThrowsAny<Exception>(() => Kept(new RecursiveFilterSetModel { BooleanOperation = FilterBooleanOperation.Or }));
         }
     }
 }

@@ -42,10 +42,11 @@ namespace ZalteBex.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
     return filterComposition;
    }
    catch (Exception)
-   { }
-   // Any exception at any depth discards the whole result and returns a filter that passes
-   // everything.
-   return new EmptyFilter<TElement>();
+   {
+    // A rule or set that fails to build is the caller's to see: a filter that passes everything
+    // in its place would look like success.
+    throw;
+   }
   }
  }
 }
