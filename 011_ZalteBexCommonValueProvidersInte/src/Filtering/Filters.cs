@@ -7,14 +7,6 @@ using ZalteBex.Repository.Data.Factory.Interfaces;
 namespace ZalteBex.Common.Filtering.Implementations
 {
     /// <summary>
-    /// Passes every element.
-    /// </summary>
-    public class EmptyFilter<T> : IFilter<T>
-    {
-        public bool Check(T element) => true;
-    }
-
-    /// <summary>
     /// And: every filter passes; Or: any filter passes.
     /// </summary>
     public class CompositionElementFilter<T> : ICompositionFilter<T>
