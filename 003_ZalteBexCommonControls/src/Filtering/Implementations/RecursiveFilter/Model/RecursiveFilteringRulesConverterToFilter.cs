@@ -1,9 +1,6 @@
-using ZalteBex.BimCore.Filtering.ParameterFilters;
 using ZalteBex.Common.Filtering.Implementations;
 using ZalteBex.Common.Filtering.Interfaces;
-using ZalteBex.Common.Filtering.Model;
 using ZalteBex.CommonControls.Filtering.Implementations.Persistance;
-using ZalteBex.Repository.Data.Factory.Interfaces;
 using System;
 using System.Collections.Generic;
 
@@ -21,11 +18,11 @@ namespace ZalteBex.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
    {
     // Each level gets its own composition, so its rules combine with that level's BooleanOperation
     // rather than the parent's.
-    filterComposition = ((IFactory<ICompositionFilter<TElement>, FilterBooleanOperation>)new CompositionElementFilterFactory<TElement>()).Construct(model.BooleanOperation);
+    filterComposition = new CompositionElementFilterFactory<TElement>().Construct(model.BooleanOperation);
 
     foreach (var f in model.Filters)
     {
-     var filter = PersitedFilterWithBooleanOperationManager<TElement, TParameter>.ConvertToParameterValueFilter(availableFilters, f) as ParameterValueFilter<TElement, TParameter>;
+     var filter = PersitedFilterWithBooleanOperationManager<TElement, TParameter>.ConvertToParameterValueFilter(availableFilters, f);
      // Rules that do not convert to a ParameterValueFilter are skipped, not treated as failures.
      if (filter != null)
       filterComposition.Filters.Add(filter);
