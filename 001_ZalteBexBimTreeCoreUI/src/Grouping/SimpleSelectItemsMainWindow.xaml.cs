@@ -47,11 +47,11 @@ namespace ZalteBex.BimTreeCore.UI.Grouping
             }
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Setting DialogResult closes a window shown with ShowDialog, which raises Closing and
             // so asks CanClose. It throws if the window was not shown as a dialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
 
             (this.DataContext as ViewModelBase).Close -= CloseView;
             this.Close();

@@ -46,10 +46,10 @@ namespace ZalteBex.BimTreeCore.UI.ParametersSelection
             }
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // This closes a ShowDialog window and raises Closing, so CanClose can still veto.
-            DialogResult = b;
+            DialogResult = dialogResult;
 
             (this.DataContext as ViewModelBase).Close -= CloseView;
             this.Close();

@@ -20,13 +20,13 @@ namespace ZalteBex.Revit.FramingDimensioning.Common.Factories
 
         public Schema Create<T>(Guid id)
         {
-            SchemaBuilder b = new SchemaBuilder(id);
-            b.SetReadAccessLevel(AccessLevel.Public);
-            b.SetWriteAccessLevel(AccessLevel.Public);
-            b.SetSchemaName(_name);
+            SchemaBuilder builder = new SchemaBuilder(id);
+            builder.SetReadAccessLevel(AccessLevel.Public);
+            builder.SetWriteAccessLevel(AccessLevel.Public);
+            builder.SetSchemaName(_name);
             // The only field is a map keyed by Guid, and T sets the type of the stored values.
-            b.AddMapField("name", typeof(Guid), typeof(T));
-            return b.Finish();
+            builder.AddMapField("name", typeof(Guid), typeof(T));
+            return builder.Finish();
         }
     }
 }
