@@ -1,7 +1,5 @@
-using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
 
 namespace ZalteBex.CncWood.ExporterConfiguration.DetailsExport
 {
