@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZalteBex.Common.Filtering.Interfaces;
 using ZalteBex.Common.Filtering.Model;
-using ZalteBex.Repository.Data.Factory.Interfaces;
 
 namespace ZalteBex.Common.Filtering.Implementations
 {
@@ -24,7 +23,7 @@ namespace ZalteBex.Common.Filtering.Implementations
             _operation == FilterBooleanOperation.And ? Filters.All(f => f.Check(element)) : Filters.Any(f => f.Check(element));
     }
 
-    public class CompositionElementFilterFactory<T> : IFactory<ICompositionFilter<T>, FilterBooleanOperation>
+    public class CompositionElementFilterFactory<T>
     {
         public ICompositionFilter<T> Construct(FilterBooleanOperation operation) => new CompositionElementFilter<T>(operation);
     }

@@ -1,7 +1,0 @@
-namespace ZalteBex.Repository.Data.Factory.Interfaces
-{
-    public interface IFactory<TOut, TIn>
-    {
-        TOut Construct(TIn input);
-    }
-}
