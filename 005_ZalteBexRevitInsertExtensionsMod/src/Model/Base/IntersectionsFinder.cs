@@ -15,7 +15,6 @@ namespace ZalteBex.Revit.InsertExtensions.Model.Base
         private const double Tolerance = 1e-9;
 
         private ElementHost _elementHost;
-        private SDRule _rule;
         private IElementSearcher _elementSearcher;
 
         public IntersectionsFinder(ElementHost elementHost,
@@ -23,7 +22,6 @@ namespace ZalteBex.Revit.InsertExtensions.Model.Base
             IElementSearcher elementSearcher)
         {
             _elementHost = elementHost;
-            _rule = rule;
             _elementSearcher = elementSearcher;
         }
 
